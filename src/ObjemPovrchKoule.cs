@@ -26,7 +26,7 @@ namespace ObjemPovrchKoule
         {
             if (double.TryParse(TxtPolomer.Text, out double polom))
             {
-                const double PI = 3.141592653589793;
+                const double PI = System.Math.PI;
                 const double O = 2 * PI;
 
                 TxtPovrch.Text = (2 * O * polom * polom).ToString();
@@ -69,7 +69,7 @@ namespace ObjemPovrchKoule
 
         private double FcePovrch(double r)
         {
-            const double PI = 3.141592653589793;
+            const double PI = System.Math.PI;
             const double O = 2 * PI;
 
             return 2 * O * r * r;
@@ -77,14 +77,14 @@ namespace ObjemPovrchKoule
 
         private double FceObjem(double r)
         {
-            const double PI = 3.141592653589793;
+            const double PI = System.Math.PI;
 
             return (4.0 / 3) * PI * System.Math.Pow(r, 3.0);
         }
 
         private void ProcPovrch(double r, out double s)
         {
-            const double PI = 3.141592653589793;
+            const double PI = System.Math.PI;
             const double O = 2 * PI;
 
             s = 2 * O * r * r;
@@ -92,14 +92,14 @@ namespace ObjemPovrchKoule
 
         private void ProcObjem(double r, out double v)
         {
-            const double PI = 3.141592653589793;
+            const double PI = System.Math.PI;
 
             v = (4.0 / 3) * PI * System.Math.Pow(r, 3.0);
         }
 
         private double Povrch(double r)
         {
-            const double PI = 3.141592653589793;
+            const double PI = System.Math.PI;
             const double O = 2 * PI;
 
             return 2 * O * r * r;
@@ -107,7 +107,7 @@ namespace ObjemPovrchKoule
 
         private double Objem(double r)
         {
-            const double PI = 3.141592653589793;
+            const double PI = System.Math.PI;
 
             return (4.0 / 3) * PI * System.Math.Pow(r, 3.0);
         }
